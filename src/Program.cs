@@ -41,10 +41,9 @@ namespace ConsoleApp1
                 sum = num * num1;
             if (input == '-')
                 sum = num - num1;
-            // Both operands are int, so this divides as integers before widening: 7 / 2 gives 3,
-            // not 3.5, and a zero divisor throws DivideByZeroException.
+            // Divides in double, so 7 / 2 gives 3.5 and a zero divisor gives Infinity.
             if (input == '/')
-                sum = num / num1;
+                sum = (double)num / num1;
             return sum; 
         }
 

@@ -35,6 +35,7 @@ namespace ConsoleApp1.Tests
         [InlineData(7, '+', 2, 9.0)]
         [InlineData(7, '-', 2, 5.0)]
         [InlineData(7, '*', 2, 14.0)]
+        [InlineData(7, '/', 2, 3.5)]
         [InlineData(7, '%', 2, 0.0)]
         public void CalcAppliesTheOperator(int num, char input, int num1, double expected)
         {
